@@ -8,12 +8,12 @@ using Trident.Senselock;
 
 namespace Trident.Cryptography
 {
-	public partial class Decryptor : ICryptoTransform, IDisposable
+	public partial class Decryptor : CardTransform, ICryptoTransform, IDisposable
 	{
 
 		private SmartCard cryptor;
 
-		public virtual SmartCard Cryptor
+		public override SmartCard Cryptor
 		{
 			get {
 				return cryptor;

@@ -8,12 +8,12 @@ using Trident.Senselock;
 
 namespace Trident.Cryptography
 {
-	public partial class Encryptor : ICryptoTransform, IDisposable
+	public partial class Encryptor : CardTransform, ICryptoTransform, IDisposable
 	{
 
 		private SmartCard cryptor;
 
-		public virtual SmartCard Cryptor
+		public override SmartCard Cryptor
 		{
 			get {
 				return cryptor;
